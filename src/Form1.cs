@@ -34,9 +34,27 @@ namespace phasmobulucu
         }
 
         /// <summary>
-        /// Each filter handler reads only its own box. Ticking several boxes hides the union of
-        /// their lists. Clearing one box sets its own list back to visible without looking at the
-        /// other boxes, so a button that another ticked box also hides is shown again.
+        /// Runs the handlers of the boxes that are still ticked, so that each hides its list again.
+        /// </summary>
+        private void HideTicked()
+        {
+            if (dots.Checked) dots_CheckedChanged(dots, EventArgs.Empty);
+            if (emf.Checked) emf_CheckedChanged(emf, EventArgs.Empty);
+            if (viole.Checked) viole_CheckedChanged(viole, EventArgs.Empty);
+            if (freze.Checked) freze_CheckedChanged(freze, EventArgs.Empty);
+            if (orb.Checked) orb_CheckedChanged(orb, EventArgs.Empty);
+            if (yazi.Checked) yazi_CheckedChanged(yazi, EventArgs.Empty);
+            if (telsiz.Checked) telsiz_CheckedChanged(telsiz, EventArgs.Empty);
+            if (slow.Checked) slow_CheckedChanged(slow, EventArgs.Empty);
+            if (normal.Checked) normal_CheckedChanged(normal, EventArgs.Empty);
+            if (fast.Checked) fast_CheckedChanged(fast, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Ticking a box hides only its own list, so ticking several boxes hides the union of
+        /// their lists. Clearing one box sets its own list back to visible and then runs the
+        /// handlers of the boxes still ticked, so a button that another ticked box also hides
+        /// stays hidden.
         /// </summary>
         private void dots_CheckedChanged(object sender, EventArgs e)
         {
@@ -82,6 +100,7 @@ namespace phasmobulucu
                 SHADE.Visible = true;
                 TWINS.Visible = true;
                 SPIRIT.Visible = true;
+                HideTicked();
 
             }
         }
@@ -123,6 +142,7 @@ namespace phasmobulucu
                 THAYE.Visible = true;
                 YOKAI.Visible = true;
                 YUREI.Visible = true;
+                HideTicked();
 
 
             }
@@ -169,6 +189,7 @@ namespace phasmobulucu
                 WRAITH.Visible = true;
                 YOKAI.Visible = true;
                 YUREI.Visible = true;
+                HideTicked();
             }
 
         }
@@ -212,6 +233,7 @@ namespace phasmobulucu
                 THAYE.Visible = true;
                 WRAITH.Visible = true;
                 YOKAI.Visible = true;
+                HideTicked();
 
             }
         }
@@ -255,6 +277,7 @@ namespace phasmobulucu
                 SPIRIT.Visible = true;
                 TWINS.Visible = true;
                 WRAITH.Visible = true;
+                HideTicked();
 
             }
         }
@@ -299,6 +322,7 @@ namespace phasmobulucu
                 WRAITH.Visible = true;
                 YOKAI.Visible = true;
                 YUREI.Visible = true;
+                HideTicked();
 
 
             }
@@ -345,6 +369,7 @@ namespace phasmobulucu
                 SHADE.Visible = true;
                 THAYE.Visible = true;
                 YUREI.Visible = true;
+                HideTicked();
 
             }
         }
@@ -406,6 +431,7 @@ namespace phasmobulucu
                 WRAITH.Visible = true;
                 YOKAI.Visible = true;
                 YUREI.Visible = true;
+                HideTicked();
             }
 
 
@@ -434,6 +460,7 @@ namespace phasmobulucu
                 REVENANT.Visible = true;
                 DEOGEN.Visible = true;
                 THAYE.Visible = true;
+                HideTicked();
 
             }
         }
@@ -485,6 +512,7 @@ namespace phasmobulucu
                 GORYO.Visible = true;
                 DEMON.Visible = true;
                 BANSHEE.Visible = true;
+                HideTicked();
             }
         }
 

@@ -42,6 +42,22 @@ namespace phasmobulucu.Tests
         }
 
         [Fact]
+        public void Filter_ClearingABoxKeepsHiddenWhatAnotherTickedBoxHides()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                Tick(form, "dots", true);
+                Tick(form, "emf", true);
+                Tick(form, "emf", false);
+                Assert.Equal(LeftByDots, VisibleGhosts(form));
+
+                Tick(form, "dots", false);
+                Assert.Equal(24, VisibleGhosts(form).Length);
+            }
+        }
+
+        [Fact]
         public void Details_ClickingAGhostPutsItsTextIntoTheLabel()
         {
             using (var form = new Form1())
