@@ -76,7 +76,7 @@ namespace phasmobulucu
             this.BANSHEE.TabIndex = 10;
             this.BANSHEE.Text = "BANSHEE";
             this.BANSHEE.UseVisualStyleBackColor = true;
-            this.BANSHEE.Click += new System.EventHandler(this.button1_Click);
+            this.BANSHEE.Click += new System.EventHandler(this.BANSHEE_Click);
             // 
             // DEMON
             // 
@@ -226,7 +226,7 @@ namespace phasmobulucu
             this.ONRYO.TabIndex = 25;
             this.ONRYO.Text = "ONRYO";
             this.ONRYO.UseVisualStyleBackColor = true;
-            this.ONRYO.Click += new System.EventHandler(this.button16_Click);
+            this.ONRYO.Click += new System.EventHandler(this.ONRYO_Click);
             // 
             // PHANTOM
             // 

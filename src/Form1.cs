@@ -521,7 +521,7 @@ namespace phasmobulucu
         /// entry. Each ghost handler replaces label1.Text as a whole, so only the last clicked
         /// ghost is shown, and no ghost button changes any button's visibility.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void BANSHEE_Click(object sender, EventArgs e)
         {
             // The "\r\n" pairs are the line breaks inside the label. Each element of the
             // concatenation becomes one line of the panel.
@@ -539,7 +539,7 @@ namespace phasmobulucu
         /// In the designer this handler is wired to the ONRYO button, so this text is the Onryo
         /// entry.
         /// </summary>
-        private void button16_Click(object sender, EventArgs e)
+        private void ONRYO_Click(object sender, EventArgs e)
         {
             // The strings are joined at compile time into one constant, so assigning it allocates
             // nothing per click.
